@@ -1,0 +1,22 @@
+using GoogleMobileAds.Api;
+
+namespace GoogleMobileAds.Common
+{
+    internal interface IGoogleMobileAdsBannerClient
+    {
+        /// <summary>
+        /// Creates the native banner at the given size and anchor.
+        /// </summary>
+        void CreateBannerView(string adUnitId,
+            AdSize adSize,
+            AdPosition position);
+
+        void LoadAd(AdRequest request);
+
+        void ShowBannerView();
+
+        void HideBannerView();
+
+        void DestroyBannerView();
+    }
+}
