@@ -44,8 +44,8 @@ public class gamemanager : MonoBehaviour {
 
     void KameraAktif()
     { 
-        // Throws if "Main Camera" is not found or lacks CarCameraScript.
-        CarCamera.GetComponent<CarCameraScript>().enabled = true;
+        // Throws if "Main Camera" is not found or lacks CameraFollow.
+        CarCamera.GetComponent<CameraFollow>().enabled = true;
         FindObjectOfType<CameraFollow>().enabled = true;
     }
     
