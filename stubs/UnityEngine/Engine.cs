@@ -36,7 +36,15 @@ namespace UnityEngine
         /// </summary>
         public static List<MonoBehaviour> Behaviours()
         {
-            return objects.Where(o => o.activeSelf).SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList();
+            return Active<MonoBehaviour>().ToList();
+        }
+
+        /// <summary>
+        /// The components of type T on the active objects of the loaded scene.
+        /// </summary>
+        internal static IEnumerable<T> Active<T>()
+        {
+            return objects.Where(o => o.activeSelf).SelectMany(o => o.components).OfType<T>();
         }
 
         public static void Frame()

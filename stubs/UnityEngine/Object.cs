@@ -25,7 +25,7 @@ namespace UnityEngine
 
         public static T FindObjectOfType<T>() where T : Object
         {
-            return Engine.objects.Where(o => o.activeSelf).SelectMany(o => o.components).OfType<T>().FirstOrDefault();
+            return Engine.Active<T>().FirstOrDefault();
         }
 
         public static void DontDestroyOnLoad(Object target)
