@@ -5,17 +5,22 @@ using GoogleMobileAds.Api;
 
 public class banner : MonoBehaviour {
 
+	BannerView reklamObjesi;
 
 	// Use this for initialization
 	void Start () {
 	
-		BannerView banner;
-		// Held only in a local, so it cannot be hidden or destroyed later.
-		banner = new BannerView("YOUR_BANNER_AD_UNIT_ID",AdSize.SmartBanner,AdPosition.Top);
+		// Held in a field, so OnDestroy can destroy it when the menu is left.
+		reklamObjesi = new BannerView("YOUR_BANNER_AD_UNIT_ID",AdSize.SmartBanner,AdPosition.Top);
 		AdRequest istek ;
 		istek = new AdRequest.Builder().Build();
-		banner.LoadAd(istek);
+		reklamObjesi.LoadAd(istek);
 	
+	}
+
+	void OnDestroy () {
+
+		reklamObjesi.Destroy();
 	}
 	
 

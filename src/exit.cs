@@ -2,10 +2,18 @@ using UnityEngine;
 
 public class exit : MonoBehaviour
 {
+    static exit kept;
 
     void Start()
     {
-        // Kept across loads, so Escape returns to "Main" from any later scene.
+        // Kept across loads, so Escape returns to "Main" from any later scene; the copy that a
+        // later visit to its scene makes removes itself.
+        if (kept != null)
+        {
+            Destroy(gameObject);
+            return;
+        }
+        kept = this;
         DontDestroyOnLoad(gameObject);
     }
 
@@ -13,7 +21,7 @@ public class exit : MonoBehaviour
 	void Update () {
 
 
-        if (Input.GetKey(KeyCode.Escape))
+        if (Input.GetKeyDown(KeyCode.Escape))
         {
             Application.LoadLevel("Main");
         }

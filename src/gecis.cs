@@ -32,4 +32,9 @@ public class gecis : MonoBehaviour {
         // Shown as soon as loading finishes, whatever the player is doing.
         reklamObjesi.Show();
     }
+
+    void OnDestroy()
+    {
+        reklamObjesi.Destroy();
+    }
 }

@@ -34,6 +34,11 @@ namespace GoogleMobileAds.Api
         {
             client.LoadAd(request);
         }
+
+        public void Destroy()
+        {
+            client.DestroyBannerView();
+        }
     }
 
     public class InterstitialAd
@@ -58,6 +63,11 @@ namespace GoogleMobileAds.Api
         public void Show()
         {
             client.ShowInterstitial();
+        }
+
+        public void Destroy()
+        {
+            client.DestroyInterstitial();
         }
     }
 }

@@ -15,6 +15,7 @@ namespace UnityEngine
         /// </summary>
         public static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
         public static KeyCode? key;
+        internal static KeyCode? held;
         public static Vector3? touch;
         /// <summary>
         /// What OnGUI drew in the last frame: a button's text, or a texture, with its rect.
@@ -51,7 +52,12 @@ namespace UnityEngine
         {
             if (pending != null)
             {
-                objects = (objects ?? new List<GameObject>()).Where(kept.Contains).ToList();
+                objects = objects ?? new List<GameObject>();
+                foreach (MonoBehaviour behaviour in Behaviours().Where(b => !kept.Contains(b.gameObject)))
+                {
+                    Invoke(behaviour, "OnDestroy");
+                }
+                objects = objects.Where(kept.Contains).ToList();
                 routines.RemoveAll(r => !objects.Contains(r.owner.gameObject));
                 Application.loadedLevelName = pending;
                 pending = null;
@@ -67,6 +73,7 @@ namespace UnityEngine
             }
             drawn.Clear();
             Call("OnGUI");
+            held = key;
             key = null;
             touch = null;
         }

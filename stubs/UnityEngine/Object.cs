@@ -28,6 +28,14 @@ namespace UnityEngine
             return Engine.Active<T>().FirstOrDefault();
         }
 
+        /// <summary>
+        /// Takes the object out of the loaded scene.
+        /// </summary>
+        public static void Destroy(Object obj)
+        {
+            Engine.objects.Remove((GameObject)obj);
+        }
+
         public static void DontDestroyOnLoad(Object target)
         {
             Engine.kept.Add(target);

@@ -39,6 +39,14 @@ namespace UnityEngine
         {
             return Engine.key == key;
         }
+
+        /// <summary>
+        /// True only in the first frame of those that the key is held in.
+        /// </summary>
+        public static bool GetKeyDown(KeyCode key)
+        {
+            return GetKey(key) && Engine.held != key;
+        }
     }
 
     public static class PlayerPrefs
